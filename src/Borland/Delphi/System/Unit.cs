@@ -1,0 +1,359 @@
+using System;
+using System.Collections;
+using System.Reflection;
+using System.Resources;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Text;
+using System.Threading;
+using Borland.Vcl.SysUtils;
+
+namespace Borland.Delphi.System
+{
+    public class Unit
+    {
+        public static Encoding AnsiEncoding;
+        public static readonly ushort[][] MonthDays;
+
+        [TResourceKeyString]
+        public const string SInvalidFormatString = "Borland.Delphi.System:SInvalidFormatString";
+        public static int RandSeed;
+        public static object FinalObject;
+
+        [ThreadStatic]
+        public static object ThreadObject;
+
+        public static TVCLFreeNotify VCLFreeNotify;
+        public static TVCLGetClassName VCLGetClassName;
+        public static TVCLInitLocaleOverride VCLInitLocaleOverride;
+        public static bool TraditionalClassNames;
+        public static IProxySystemSupport ProxySystemSupport;
+        internal static Hashtable ResourceManagers;
+        internal static Thread LMainThread;
+        internal static int LastRandSeed;
+        internal static Hashtable MetaTypeMap;
+        internal static Hashtable MethodMaps;
+        internal static _FinalizeHandler OnProcessExit;
+
+        static Unit()
+        {
+            ushort[][] LocalArray = new ushort[2][];
+            ushort[][] obj1 = LocalArray;
+            int num1 = 0;
+            ushort[] numArray = new ushort[12] { 31, 28, 31, 30, 31, 30, 31, 31, 30, 31, 30, 31 };
+            obj1[num1] = numArray;
+            ushort[][] obj2 = LocalArray;
+            int num2 = 1;
+            ushort[] numArray2 = new ushort[12] { 31, 29, 31, 30, 31, 30, 31, 31, 30, 31, 30, 31 };
+            obj2[num2] = numArray2;
+            Unit.MonthDays = LocalArray;
+            Unit.RandSeed = 0;
+            Unit.TraditionalClassNames = false;
+            Unit.ProxySystemSupport = (IProxySystemSupport)null;
+            Unit.LastRandSeed = -1;
+            Unit.Initialize();
+        }
+
+        public static string LoadResourceString(Type AType, string ID)
+        {
+            if (Unit.ResourceManagers == null)
+            {
+                if (Unit.VCLInitLocaleOverride != null)
+                    Unit.VCLInitLocaleOverride();
+                Unit.ResourceManagers = new Hashtable();
+            }
+            Assembly assembly = AType.Assembly;
+            ResourceManager resourceManager = Unit.ResourceManagers[(object)assembly] as ResourceManager;
+            if (resourceManager == null)
+            {
+                resourceManager = new ResourceManager("_ResourceStrings", assembly);
+                Unit.ResourceManagers[(object)assembly] = (object)resourceManager;
+            }
+            return resourceManager.GetString(ID);
+        }
+
+        public static long Trunc([In] double AValue) => Convert.ToInt64(Unit.Int(AValue));
+
+        public static double Int([In] double AValue) => AValue > 0.0 ? Math.Floor(AValue) : Math.Ceiling(AValue);
+
+        public static char UpCase(char Ch) => char.ToUpper(Ch);
+
+        internal static long ValInt64Cvt([In] string s, ref int Code, 
+            [In] long MinValue, [In] long MaxValue, int MaxHexLen)
+        {
+            int length = 1;
+            long result = 0;
+            int num = s != null ? s.Length : 0;
+
+            // Trim leading spaces
+            while (length <= num && s[length - 1] == ' ')
+                ++length;
+            
+            if (length > num)
+            {
+                Code = length;
+                return result;
+            }
+
+            bool negate = false;
+            if (s[length - 1] == '-')
+            {
+                negate = true;
+                ++length;
+            }
+            else if (s[length - 1] == '+')
+                ++length;
+            bool noDigits = true; // true if no digits found
+            bool isHex = false;
+            if (length > num)
+            {
+                Code = length;
+                return result;
+            }
+
+            char first = s[length - 1];
+            if (first == '$' || first == 'X' || first == 'x')
+            {
+                if (negate)
+                {
+                    Code = length;
+                    return result;
+                }
+                isHex = true;
+                ++length;
+            }
+            else if (first == '0')
+            {
+                if (negate)
+                {
+                    Code = length;
+                    return result;
+                }
+                isHex = length < num && (s[length] == 'X' || s[length] == 'x');
+                if (isHex)
+                    length += 2;
+            }
+
+            if (length > num)
+            {
+                Code = length;
+                return result;
+            }
+
+            int digit;
+            if (isHex)
+            {
+                int start = length;
+                while (length <= num)
+                {
+                    char ch = s[length - 1];
+                    if (ch >= '0' && ch <= '9')
+                        digit = ch - '0';
+                    else if (ch >= 'A' && ch <= 'F')
+                        digit = ch - 'A' + 10;
+                    else if (ch >= 'a' && ch <= 'f')
+                        digit = ch - 'a' + 10;
+                    else
+                        break;
+                    result = (result << 4) + digit;
+                    if (result > MaxValue)
+                        result = MinValue - (MaxValue - result) - 1L;
+                    if (result < MinValue)
+                        result = MaxValue - (MinValue - result) + 1L;
+                    ++length;
+                    if (length - start >= MaxHexLen)
+                        break;
+                    noDigits = false;
+                }
+            }
+            else
+            {
+                while (length <= num)
+                {
+                    char ch = s[length - 1];
+                    if (ch < '0' || ch > '9')
+                        break;
+                    digit = ch - '0';
+                    long next;
+                    if (negate)
+                    {
+                        next = result * 10L - digit;
+                        if (next > result)
+                            break;
+                    }
+                    else
+                    {
+                        next = result * 10L + digit;
+                        if (next < result)
+                            break;
+                    }
+                    result = next;
+                    if (result > MaxValue)
+                    {
+                        result = MinValue - (MaxValue - result) - 1L;
+                        break;
+                    }
+                    if (result < MinValue)
+                    {
+                        result = MaxValue - (MinValue - result) + 1L;
+                        break;
+                    }
+                    ++length;
+                    noDigits = false;
+                }
+                if (result != 0L && negate != result < 0L)
+                    --length;
+            }
+
+            if (length <= num | noDigits)
+                Code = length;
+            else
+                Code = 0;
+            return result;
+        }
+
+        public static int ValInt([In] string s, ref int code) => (int)Unit.ValInt64Cvt(s, ref code, -2147483648L, (long)int.MaxValue, 8);
+
+        public static string StringOfChar(char ch, int Count) => new string(ch, Count);
+
+        internal static void InitMetaTypeMap()
+        {
+            if (Unit.MetaTypeMap != null)
+                return;
+            Unit.MetaTypeMap = new Hashtable();
+        }
+
+        public static b GetMetaFromHandle(RuntimeTypeHandle ATypeHandle)
+        {
+            Unit.InitMetaTypeMap();
+            b tclass1 = Unit.MetaTypeMap[(object)ATypeHandle] as b;
+            if (tclass1 == null)
+            {
+                Type source1 = Type.GetTypeFromHandle(ATypeHandle);
+                Type source2 = source1;
+                if (!source2.IsSubclassOf(typeof(b)))
+                    source2 = source2.GetNestedType("@Meta" + source1.Name, BindingFlags.Public | BindingFlags.NonPublic);
+                if (source2 != (Type)null)
+                {
+                    tclass1 = source2.GetField("@Instance").GetValue((object)null) as b;
+                }
+                else
+                {
+                    Type baseType = source1.BaseType;
+                    if (baseType != (Type)null)
+                    {
+                        b tclass2 = Unit.GetMetaFromHandle(baseType.TypeHandle);
+                        Type type = ((object)tclass2).GetType();
+                        if (type.IsSubclassOf(typeof(b)))
+                        {
+                            ConstructorInfo constructor = type.GetConstructor(Type.EmptyTypes);
+                            if (constructor != (ConstructorInfo)null)
+                            {
+                                tclass1 = constructor.Invoke((object[])null) as b;
+                                tclass1.SetInstanceType(ATypeHandle);
+                            }
+                        }
+                    }
+                    if (tclass1 == null)
+                        tclass1 = new b(ATypeHandle);
+                }
+                Unit.MetaTypeMap.Add((object)ATypeHandle, (object)tclass1);
+            }
+            return tclass1;
+        }
+
+        public static b GetMetaFromObject(object Obj)
+        {
+            if (Obj == null)
+                return (b)null;
+            return !(Obj is b) ? Unit.GetMetaFromHandle(Type.GetTypeHandle(Obj)) : Obj as b;
+        }
+
+        internal static int GetMessageID(object Obj)
+        {
+            FieldInfo field = Obj.GetType().GetFields()[0];
+            return (int)field.GetValue(Obj);
+        }
+
+        public static byte[] NewSet(int Size)
+        {
+            int length = Size;
+            if (Size < 0)
+                length = 0;
+            return new byte[length];
+        }
+
+        public static void SetElement(ref byte[] Dest, int Elem, int Size)
+        {
+            if (Dest == null)
+                Dest = Unit.NewSet(Size);
+            if (Elem < 0 || Elem >= Size << 3)
+                return;
+            Dest[Elem / 8] = (byte)((uint)Dest[Elem / 8] | 1U << Elem % 8);
+        }
+
+        public static int StrLength([In] string Dest)
+        {
+            int num = 0;
+            if (Dest != null)
+                num = Dest != null ? Dest.Length : 0;
+            return num;
+        }
+
+        public static int CompareStrings([In] string L, [In] string R)
+        {
+            int num1 = Unit.StrLength(L);
+            int num2 = Unit.StrLength(R);
+            int index = 1;
+            while (index <= num1 && index <= num2)
+            {
+                int num3 = (int)L[index - 1];
+                int num4 = (int)R[index - 1];
+                if (num3 != num4)
+                {
+                    if (num3 < num4)
+                        return -1;
+                    return 1;
+                }
+                ++index;
+            }
+            if (index <= num1)
+                return 1;
+            return index <= num2 ? -1 : 0;
+        }
+
+        public static string Copy([In] string S, int Index1, int Count)
+        {
+            string str = "";
+            if (Count > 0)
+            {
+                int length = Unit.StrLength(S);
+                if (length > 0)
+                {
+                    if (Index1 <= length)
+                    {
+                        int num;
+                        if (Index1 <= 0)
+                            num = 0;
+                        else
+                            num = Index1 - 1;
+                        if (Count > length - num)
+                            Count = length - num;
+                        if (Count > 0)
+                            str = S.Substring(num, Count);
+                    }
+                }
+            }
+            return str;
+        }
+
+        public static string CharToString(char Val) => new string(Val, 1);
+
+        public static void Initialize()
+        {
+            Unit.FinalObject = (object)new TFinalObject();
+            Unit.AnsiEncoding = Encoding.Default;
+            Unit.LMainThread = Thread.CurrentThread;
+        }
+    }
+}

@@ -1,0 +1,78 @@
+using Borland.Delphi.System;
+using Borland.Vcl.SysUtils;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Text;
+
+namespace Borland.Vcl.StrUtils
+{
+    public class Unit
+    {
+        public static TCompareTextProc ResemblesProc;
+        internal static byte[] AlphaNumeric;
+        internal static readonly sbyte[] CSoundexTable;
+
+        public static string DupeString([In] string AText, int ACount)
+        {
+            StringBuilder stringBuilder = new StringBuilder((AText != null ? AText.Length : 0) * ACount);
+            if (ACount > 0)
+                do
+                {
+                    stringBuilder.Append(AText);
+                    --ACount;
+                }
+                while (ACount > 0);
+            return stringBuilder.ToString();
+        }
+
+        internal static int SoundexCode(int AChar)
+        {
+            int num = 0;
+            if (AChar >= 65 && AChar <= 122)
+                num = (int)Unit.CSoundexTable[AChar - 65];
+            return num;
+        }
+
+        public static string Soundex([In] string AText, [DefaultParameterValue(TSoundexLength.slFour)] Borland.Vcl.StrUtils.TSoundexLength ALength)
+        {
+            string str = "";
+            if (Borland.Delphi.System.Unit.CompareStrings(AText, "") != 0)
+            {
+                str = Borland.Delphi.System.Unit.CharToString(Borland.Delphi.System.Unit.UpCase(AText[0]));
+                int num1 = Unit.SoundexCode((int)AText[0]);
+                int num2 = 2;
+                int num3 = AText != null ? AText.Length : 0;
+                int index = num2;
+                if (num3 >= index)
+                {
+                    ++num3;
+                    do
+                    {
+                        int num4 = Unit.SoundexCode((int)AText[index - 1]);
+                        if (num4 > 0 && num4 != num1)
+                        {
+                            str += Borland.Vcl.SysUtils.Unit.IntToStr(num4);
+                            if ((str != null ? str.Length : 0) == (int)ALength)
+                                break;
+                        }
+                        if (num4 != -1)
+                            num1 = num4;
+                        ++index;
+                    }
+                    while (index != num3);
+                }
+                if ((str != null ? str.Length : 0) < (int)ALength)
+                    str = Borland.Delphi.System.Unit.Copy(str + Unit.DupeString("0", (int)ALength), 1, (int)ALength);
+            }
+            return str;
+        }
+
+        public static bool SoundexSimilar([In] string AText, [In] string AOther, [DefaultParameterValue(TSoundexLength.slFour)] Borland.Vcl.StrUtils.TSoundexLength ALength) => Borland.Delphi.System.Unit.CompareStrings(Unit.Soundex(AText, ALength), Unit.Soundex(AOther, ALength)) == 0;
+
+        public static bool SoundexProc([In] string AText, [In] string AOther) => Unit.SoundexSimilar(AText, AOther, TSoundexLength.slFour);
+
+        public static void Initialize()
+        {
+        }
+    }
+}
