@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Borland.Delphi.System;
 using Borland.Delphi;
 using Borland.Vcl.SysUtils;
+using Unit = Borland.Vcl.SysUtils.Unit;
 
 namespace gear
 {
@@ -127,6 +128,11 @@ namespace gear
 			this.Label14 = new System.Windows.Forms.Label();
 			this.GroupBox2 = new System.Windows.Forms.GroupBox();
 			this.Label36 = new System.Windows.Forms.Label();
+			this.Label24 = new System.Windows.Forms.Label();
+			this.Label23 = new System.Windows.Forms.Label();
+			this.Label22 = new System.Windows.Forms.Label();
+			this.Label21 = new System.Windows.Forms.Label();
+			this.Label18 = new System.Windows.Forms.Label();
 			this.IB_E_SPEED = new System.Windows.Forms.TextBox();
 			this.OB_PDR = new System.Windows.Forms.TextBox();
 			this.Label6 = new System.Windows.Forms.Label();

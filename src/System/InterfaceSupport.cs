@@ -6,6 +6,8 @@ using Borland.Vcl;
 using Borland.Vcl.SysUtils;
 using Borland.Vcl.StrUtils;
 using Borland.Vcl.Windows;
+using TClass = Borland.Delphi.System.b;
+using TClassRef = Borland.Delphi.System.b;
 
 namespace Borland
 {

@@ -16,6 +16,7 @@ namespace Borland
             public enum TSoundexLength : uint
             {
                 MinValue = 1u,
+                slFour = 4u,
                 MaxValue = 2147483647u
             }
         }

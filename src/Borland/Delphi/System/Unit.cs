@@ -232,10 +232,10 @@ namespace Borland.Delphi.System
                 Type source1 = Type.GetTypeFromHandle(ATypeHandle);
                 Type source2 = source1;
                 if (!source2.IsSubclassOf(typeof(b)))
-                    source2 = source2.GetNestedType("@Meta" + source1.Name, BindingFlags.Public | BindingFlags.NonPublic);
+                    source2 = source2.GetNestedType("Meta" + source1.Name, BindingFlags.Public | BindingFlags.NonPublic);
                 if (source2 != (Type)null)
                 {
-                    tclass1 = source2.GetField("@Instance").GetValue((object)null) as b;
+                    tclass1 = source2.GetField("Instance").GetValue((object)null) as b;
                 }
                 else
                 {

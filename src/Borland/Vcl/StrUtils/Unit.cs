@@ -71,6 +71,20 @@ namespace Borland.Vcl.StrUtils
 
         public static bool SoundexProc([In] string AText, [In] string AOther) => Unit.SoundexSimilar(AText, AOther, TSoundexLength.slFour);
 
+        static Unit()
+        {
+            Unit.CSoundexTable = new sbyte[58]
+            {
+                0, 1, 2, 3, 0, 1, 2, -1, 0, 2, 2, 4, 5, 5, 0, 1, 2, 6, 2, 3, 0, 1, -1, 2, 0, 2,
+                0, 0, 0, 0, 0, 0,
+                0, 1, 2, 3, 0, 1, 2, -1, 0, 2, 2, 4, 5, 5, 0, 1, 2, 6, 2, 3, 0, 1, -1, 2, 0, 2
+            };
+            Unit.ResemblesProc = new TCompareTextProc(Unit.SoundexProc);
+            RuntimeHelpers.RunClassConstructor(typeof(Borland.Delphi.System.Unit).TypeHandle);
+            RuntimeHelpers.RunClassConstructor(typeof(Borland.Vcl.SysUtils.Unit).TypeHandle);
+            Unit.Initialize();
+        }
+
         public static void Initialize()
         {
         }
