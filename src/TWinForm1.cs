@@ -965,18 +965,18 @@ namespace gear
 		private void Button1_Click(object sender, EventArgs e)
 		{
 			double OW, CIRC, GR;
-			double PDR = Unit.StrToFloatDef(IB_PRIMARY.Text, 1);
-			double RS = Unit.StrToFloatDef(IB_RS.Text, 1);
-			double FS = Unit.StrToFloatDef(IB_FS.Text, 1);
-			double GR1 = Unit.StrToFloatDef(IB_1GR.Text, 1);
-			double GR2 = Unit.StrToFloatDef(IB_2GR.Text, 1);
-			double GR3 = Unit.StrToFloatDef(IB_3GR.Text, 1);
-			double GR4 = Unit.StrToFloatDef(IB_4GR.Text, 1);
-			double GR5 = Unit.StrToFloatDef(IB_5GR.Text, 1);
-			double RIM_SIZE = Unit.StrToFloatDef(IB_RIM_SIZE.Text, 1);
-			double TW = Unit.StrToFloatDef(IB_TW.Text, 1);
-			double TH = Unit.StrToFloatDef(IB_TH.Text, 1);
-			GR = Unit.StrToFloatDef(IB_E_SPEED.Text, 1);
+			double PDR = Unit.StrToFloat(IB_PRIMARY.Text);
+			double RS = Unit.StrToFloat(IB_RS.Text);
+			double FS = Unit.StrToFloat(IB_FS.Text);
+			double GR1 = Unit.StrToFloat(IB_1GR.Text);
+			double GR2 = Unit.StrToFloat(IB_2GR.Text);
+			double GR3 = Unit.StrToFloat(IB_3GR.Text);
+			double GR4 = Unit.StrToFloat(IB_4GR.Text);
+			double GR5 = Unit.StrToFloat(IB_5GR.Text);
+			double RIM_SIZE = Unit.StrToFloat(IB_RIM_SIZE.Text);
+			double TW = Unit.StrToFloat(IB_TW.Text);
+			double TH = Unit.StrToFloat(IB_TH.Text);
+			GR = Unit.StrToFloat(IB_E_SPEED.Text);
 			OW = RS / FS;
 			OB_PDR.Text = Unit.FloatToStr(OW);
 
@@ -1012,18 +1012,18 @@ namespace gear
 		private void Button2_Click(object sender, EventArgs e)
 		{
 			double OW, CIRC, GR;
-			double PDR = Unit.StrToFloatDef(IB_PRIMARY.Text, 1);
-			double RS = Unit.StrToFloatDef(IB_RS.Text, 1);
-			double FS = Unit.StrToFloatDef(IB_FS.Text, 1);
-			double GR1 = Unit.StrToFloatDef(IB_1GR.Text, 1);
-			double GR2 = Unit.StrToFloatDef(IB_2GR.Text, 1);
-			double GR3 = Unit.StrToFloatDef(IB_3GR.Text, 1);
-			double GR4 = Unit.StrToFloatDef(IB_4GR.Text, 1);
-			double GR5 = Unit.StrToFloatDef(IB_5GR.Text, 1);
-			double RIM_SIZE = Unit.StrToFloatDef(IB_RIM_SIZE.Text, 1);
-			double TW = Unit.StrToFloatDef(IB_TW.Text, 1);
-			double TH = Unit.StrToFloatDef(IB_TH.Text, 1);
-			GR = Unit.StrToFloatDef(IB_V_SPEED.Text, 1);
+			double PDR = Unit.StrToFloat(IB_PRIMARY.Text);
+			double RS = Unit.StrToFloat(IB_RS.Text);
+			double FS = Unit.StrToFloat(IB_FS.Text);
+			double GR1 = Unit.StrToFloat(IB_1GR.Text);
+			double GR2 = Unit.StrToFloat(IB_2GR.Text);
+			double GR3 = Unit.StrToFloat(IB_3GR.Text);
+			double GR4 = Unit.StrToFloat(IB_4GR.Text);
+			double GR5 = Unit.StrToFloat(IB_5GR.Text);
+			double RIM_SIZE = Unit.StrToFloat(IB_RIM_SIZE.Text);
+			double TW = Unit.StrToFloat(IB_TW.Text);
+			double TH = Unit.StrToFloat(IB_TH.Text);
+			GR = Unit.StrToFloat(IB_V_SPEED.Text);
 			OW = RS / FS;
 			OB_PDR.Text = Unit.FloatToStr(OW);
 

@@ -1,3 +1,4 @@
+using System;
 using System.Globalization;
 using System.Windows.Forms;
 using gear;
@@ -41,6 +42,9 @@ namespace gear.Tests
                 Assert.Equal("3", Text(form, "OB_PDR"));
                 Assert.Equal(new[] { "57,8676524243879", "89,0271575759814", "125,799244400843", "159,151959363003", "188,126308271742" },
                     new[] { Text(form, "OB_1"), Text(form, "OB_2"), Text(form, "OB_3"), Text(form, "OB_4"), Text(form, "OB_5") });
+                form.Controls.Find("IB_FS", true)[0].Text = "15x";
+                Assert.Throws<FormatException>(() => Click(form, "Button1"));
+                Assert.Equal("3", Text(form, "OB_PDR"));
             }
         }
 
@@ -53,6 +57,9 @@ namespace gear.Tests
                 Assert.Equal("3", Text(form, "OB_PDR"));
                 Assert.Equal(new[] { "12960,6087093299", "8424,39566106447", "5961,88000629177", "4712,47732671237", "3986,68323898989" },
                     new[] { Text(form, "OB_RPM1"), Text(form, "OB_RPM2"), Text(form, "OB_RPM3"), Text(form, "OB_RPM4"), Text(form, "OB_RPM5") });
+                form.Controls.Find("IB_FS", true)[0].Text = "15x";
+                Assert.Throws<FormatException>(() => Click(form, "Button2"));
+                Assert.Equal("3", Text(form, "OB_PDR"));
             }
         }
     }

@@ -46,6 +46,10 @@ namespace gear.Tests
             Assert.Equal(3, code);
             SystemUnit.ValInt("-$1", ref code);
             Assert.Equal(2, code);
+            Assert.Equal(-12, SystemUnit.ValInt("-012", ref code));
+            Assert.Equal(0, code);
+            SystemUnit.ValInt("-0x1", ref code);
+            Assert.Equal(2, code);
             SystemUnit.ValInt("", ref code);
             Assert.Equal(1, code);
         }

@@ -1,3 +1,4 @@
+using System;
 using System.Globalization;
 using Xunit;
 using SysUtils = Borland.Vcl.SysUtils.Unit;
@@ -7,23 +8,23 @@ namespace gear.Tests
     public class SysUtilsTests
     {
         [Fact]
-        public void StrToFloatDefReadsTheCulturesDecimalSeparator()
+        public void StrToFloatReadsTheCulturesDecimalSeparator()
         {
             CultureInfo.CurrentCulture = new CultureInfo("pt-PT");
-            Assert.Equal(2.5, SysUtils.StrToFloatDef("2,5", 1));
-            Assert.Equal(-1.5, SysUtils.StrToFloatDef(" -1,5 ", 1));
+            Assert.Equal(2.5, SysUtils.StrToFloat("2,5"));
+            Assert.Equal(-1.5, SysUtils.StrToFloat(" -1,5 "));
             CultureInfo.CurrentCulture = new CultureInfo("en-US");
-            Assert.Equal(2.5, SysUtils.StrToFloatDef("2.5", 1));
-            Assert.Equal(1, SysUtils.StrToFloatDef("2,5", 1));
+            Assert.Equal(2.5, SysUtils.StrToFloat("2.5"));
+            Assert.Throws<FormatException>(() => SysUtils.StrToFloat("2,5"));
         }
 
         [Fact]
-        public void StrToFloatDefGivesTheDefaultForTextThatIsNotANumber()
+        public void StrToFloatRefusesTextThatIsNotANumber()
         {
             CultureInfo.CurrentCulture = new CultureInfo("pt-PT");
-            Assert.Equal(7, SysUtils.StrToFloatDef("", 7));
-            Assert.Equal(7, SysUtils.StrToFloatDef("abc", 7));
-            Assert.Equal(7, SysUtils.StrToFloatDef("1,2,3", 7));
+            Assert.Throws<FormatException>(() => SysUtils.StrToFloat(""));
+            Assert.Equal("'abc' is not a valid floating point value", Assert.Throws<FormatException>(() => SysUtils.StrToFloat("abc")).Message);
+            Assert.Throws<FormatException>(() => SysUtils.StrToFloat("1,2,3"));
         }
     }
 }

@@ -124,12 +124,12 @@ namespace Borland.Delphi.System
             }
             else if (first == '0')
             {
-                if (negate)
+                isHex = length < num && (s[length] == 'X' || s[length] == 'x');
+                if (negate && isHex)
                 {
                     Code = length;
                     return result;
                 }
-                isHex = length < num && (s[length] == 'X' || s[length] == 'x');
                 if (isHex)
                     length += 2;
             }

@@ -1,4 +1,5 @@
 using Borland.Delphi.System;
+using System;
 using System.Globalization;
 using System.Runtime.CompilerServices;
 
@@ -8,11 +9,11 @@ namespace Borland.Vcl.SysUtils
     {
         public static string IntToStr(int Value) => Value.ToString();
 
-        public static double StrToFloatDef(string S, double Default)
+        public static double StrToFloat(string S)
         {
             double result;
             if (!double.TryParse(S, NumberStyles.Float, CultureInfo.CurrentCulture, out result))
-                result = Default;
+                throw new FormatException("'" + S + "' is not a valid floating point value");
             return result;
         }
 
