@@ -21,7 +21,7 @@ namespace gear.Tests
         [Fact]
         public void GetMetaFromHandleFindsTheNestedMetaclass()
         {
-            b meta = SystemUnit.GetMetaFromHandle(typeof(TResourceKeyStringAttribute).TypeHandle);
+            TClassRef meta = SystemUnit.GetMetaFromHandle(typeof(TResourceKeyStringAttribute).TypeHandle);
             Assert.Same(TResourceKeyStringAttribute.MetaTResourceKeyStringAttribute.Instance, meta);
             Assert.IsType<TResourceKeyStringAttribute>(((TResourceKeyStringAttribute.MetaTResourceKeyStringAttribute)meta).CreateInstance());
         }

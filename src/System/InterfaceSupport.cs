@@ -6,8 +6,7 @@ using Borland.Vcl;
 using Borland.Vcl.SysUtils;
 using Borland.Vcl.StrUtils;
 using Borland.Vcl.Windows;
-using TClass = Borland.Delphi.System.b;
-using TClassRef = Borland.Delphi.System.b;
+using TClass = Borland.Delphi.System.TClassRef;
 
 namespace Borland
 {

@@ -15,7 +15,7 @@ namespace Borland.Delphi.System
         }
 
         [global::System.Runtime.InteropServices.ComVisible(false), global::System.CLSCompliant(false)]
-        public class MetaTResourceKeyStringAttribute : b
+        public class MetaTResourceKeyStringAttribute : TClassRef
         {
             public static global::Borland.Delphi.System.TResourceKeyStringAttribute.MetaTResourceKeyStringAttribute Instance;
 

@@ -223,50 +223,50 @@ namespace Borland.Delphi.System
             Unit.MetaTypeMap = new Hashtable();
         }
 
-        public static b GetMetaFromHandle(RuntimeTypeHandle ATypeHandle)
+        public static TClassRef GetMetaFromHandle(RuntimeTypeHandle ATypeHandle)
         {
             Unit.InitMetaTypeMap();
-            b tclass1 = Unit.MetaTypeMap[(object)ATypeHandle] as b;
+            TClassRef tclass1 = Unit.MetaTypeMap[(object)ATypeHandle] as TClassRef;
             if (tclass1 == null)
             {
                 Type source1 = Type.GetTypeFromHandle(ATypeHandle);
                 Type source2 = source1;
-                if (!source2.IsSubclassOf(typeof(b)))
+                if (!source2.IsSubclassOf(typeof(TClassRef)))
                     source2 = source2.GetNestedType("Meta" + source1.Name, BindingFlags.Public | BindingFlags.NonPublic);
                 if (source2 != (Type)null)
                 {
-                    tclass1 = source2.GetField("Instance").GetValue((object)null) as b;
+                    tclass1 = source2.GetField("Instance").GetValue((object)null) as TClassRef;
                 }
                 else
                 {
                     Type baseType = source1.BaseType;
                     if (baseType != (Type)null)
                     {
-                        b tclass2 = Unit.GetMetaFromHandle(baseType.TypeHandle);
+                        TClassRef tclass2 = Unit.GetMetaFromHandle(baseType.TypeHandle);
                         Type type = ((object)tclass2).GetType();
-                        if (type.IsSubclassOf(typeof(b)))
+                        if (type.IsSubclassOf(typeof(TClassRef)))
                         {
                             ConstructorInfo constructor = type.GetConstructor(Type.EmptyTypes);
                             if (constructor != (ConstructorInfo)null)
                             {
-                                tclass1 = constructor.Invoke((object[])null) as b;
+                                tclass1 = constructor.Invoke((object[])null) as TClassRef;
                                 tclass1.SetInstanceType(ATypeHandle);
                             }
                         }
                     }
                     if (tclass1 == null)
-                        tclass1 = new b(ATypeHandle);
+                        tclass1 = new TClassRef(ATypeHandle);
                 }
                 Unit.MetaTypeMap.Add((object)ATypeHandle, (object)tclass1);
             }
             return tclass1;
         }
 
-        public static b GetMetaFromObject(object Obj)
+        public static TClassRef GetMetaFromObject(object Obj)
         {
             if (Obj == null)
-                return (b)null;
-            return !(Obj is b) ? Unit.GetMetaFromHandle(Type.GetTypeHandle(Obj)) : Obj as b;
+                return (TClassRef)null;
+            return !(Obj is TClassRef) ? Unit.GetMetaFromHandle(Type.GetTypeHandle(Obj)) : Obj as TClassRef;
         }
 
         internal static int GetMessageID(object Obj)

@@ -3,15 +3,15 @@ using System;
 namespace Borland.Delphi.System
 {
     // The class reference (metaclass): describes the class whose type handle it holds.
-    public class b
+    public class TClassRef
     {
         protected RuntimeTypeHandle FInstanceTypeHandle;
 
-        public b()
+        public TClassRef()
         {
         }
 
-        public b(RuntimeTypeHandle ATypeHandle) => FInstanceTypeHandle = ATypeHandle;
+        public TClassRef(RuntimeTypeHandle ATypeHandle) => FInstanceTypeHandle = ATypeHandle;
 
         public void SetInstanceType(RuntimeTypeHandle ATypeHandle) => FInstanceTypeHandle = ATypeHandle;
     }
