@@ -37,19 +37,14 @@ namespace Borland.Delphi.System
 
         static Unit()
         {
-            ushort[][] LocalArray = new ushort[2][];
-            ushort[][] obj1 = LocalArray;
-            int num1 = 0;
-            ushort[] numArray = new ushort[12] { 31, 28, 31, 30, 31, 30, 31, 31, 30, 31, 30, 31 };
-            obj1[num1] = numArray;
-            ushort[][] obj2 = LocalArray;
-            int num2 = 1;
-            ushort[] numArray2 = new ushort[12] { 31, 29, 31, 30, 31, 30, 31, 31, 30, 31, 30, 31 };
-            obj2[num2] = numArray2;
-            Unit.MonthDays = LocalArray;
+            Unit.MonthDays = new ushort[2][]
+            {
+                new ushort[12] { 31, 28, 31, 30, 31, 30, 31, 31, 30, 31, 30, 31 },
+                new ushort[12] { 31, 29, 31, 30, 31, 30, 31, 31, 30, 31, 30, 31 }
+            };
             Unit.RandSeed = 0;
             Unit.TraditionalClassNames = false;
-            Unit.ProxySystemSupport = (IProxySystemSupport)null;
+            Unit.ProxySystemSupport = null;
             Unit.LastRandSeed = -1;
             Unit.Initialize();
         }
@@ -63,11 +58,11 @@ namespace Borland.Delphi.System
                 Unit.ResourceManagers = new Hashtable();
             }
             Assembly assembly = AType.Assembly;
-            ResourceManager resourceManager = Unit.ResourceManagers[(object)assembly] as ResourceManager;
+            ResourceManager resourceManager = Unit.ResourceManagers[assembly] as ResourceManager;
             if (resourceManager == null)
             {
                 resourceManager = new ResourceManager("_ResourceStrings", assembly);
-                Unit.ResourceManagers[(object)assembly] = (object)resourceManager;
+                Unit.ResourceManagers[assembly] = resourceManager;
             }
             return resourceManager.GetString(ID);
         }
@@ -81,72 +76,72 @@ namespace Borland.Delphi.System
         internal static long ValInt64Cvt([In] string s, ref int Code, 
             [In] long MinValue, [In] long MaxValue, int MaxHexLen)
         {
-            int length = 1;
+            int pos = 1;
             long result = 0;
-            int num = s != null ? s.Length : 0;
+            int len = s != null ? s.Length : 0;
 
             // Trim leading spaces
-            while (length <= num && s[length - 1] == ' ')
-                ++length;
+            while (pos <= len && s[pos - 1] == ' ')
+                ++pos;
             
-            if (length > num)
+            if (pos > len)
             {
-                Code = length;
+                Code = pos;
                 return result;
             }
 
             bool negate = false;
-            if (s[length - 1] == '-')
+            if (s[pos - 1] == '-')
             {
                 negate = true;
-                ++length;
+                ++pos;
             }
-            else if (s[length - 1] == '+')
-                ++length;
+            else if (s[pos - 1] == '+')
+                ++pos;
             bool noDigits = true; // true if no digits found
             bool isHex = false;
-            if (length > num)
+            if (pos > len)
             {
-                Code = length;
+                Code = pos;
                 return result;
             }
 
-            char first = s[length - 1];
+            char first = s[pos - 1];
             if (first == '$' || first == 'X' || first == 'x')
             {
                 if (negate)
                 {
-                    Code = length;
+                    Code = pos;
                     return result;
                 }
                 isHex = true;
-                ++length;
+                ++pos;
             }
             else if (first == '0')
             {
-                isHex = length < num && (s[length] == 'X' || s[length] == 'x');
+                isHex = pos < len && (s[pos] == 'X' || s[pos] == 'x');
                 if (negate && isHex)
                 {
-                    Code = length;
+                    Code = pos;
                     return result;
                 }
                 if (isHex)
-                    length += 2;
+                    pos += 2;
             }
 
-            if (length > num)
+            if (pos > len)
             {
-                Code = length;
+                Code = pos;
                 return result;
             }
 
             int digit;
             if (isHex)
             {
-                int start = length;
-                while (length <= num)
+                int start = pos;
+                while (pos <= len)
                 {
-                    char ch = s[length - 1];
+                    char ch = s[pos - 1];
                     if (ch >= '0' && ch <= '9')
                         digit = ch - '0';
                     else if (ch >= 'A' && ch <= 'F')
@@ -160,17 +155,17 @@ namespace Borland.Delphi.System
                         result = MinValue - (MaxValue - result) - 1L;
                     if (result < MinValue)
                         result = MaxValue - (MinValue - result) + 1L;
-                    ++length;
-                    if (length - start >= MaxHexLen)
+                    ++pos;
+                    if (pos - start >= MaxHexLen)
                         break;
                     noDigits = false;
                 }
             }
             else
             {
-                while (length <= num)
+                while (pos <= len)
                 {
-                    char ch = s[length - 1];
+                    char ch = s[pos - 1];
                     if (ch < '0' || ch > '9')
                         break;
                     digit = ch - '0';
@@ -198,21 +193,21 @@ namespace Borland.Delphi.System
                         result = MaxValue - (MinValue - result) + 1L;
                         break;
                     }
-                    ++length;
+                    ++pos;
                     noDigits = false;
                 }
                 if (result != 0L && negate != result < 0L)
-                    --length;
+                    --pos;
             }
 
-            if (length <= num | noDigits)
-                Code = length;
+            if (pos <= len | noDigits)
+                Code = pos;
             else
                 Code = 0;
             return result;
         }
 
-        public static int ValInt([In] string s, ref int code) => (int)Unit.ValInt64Cvt(s, ref code, -2147483648L, (long)int.MaxValue, 8);
+        public static int ValInt([In] string s, ref int code) => (int)Unit.ValInt64Cvt(s, ref code, int.MinValue, int.MaxValue, 8);
 
         public static string StringOfChar(char ch, int Count) => new string(ch, Count);
 
@@ -226,46 +221,46 @@ namespace Borland.Delphi.System
         public static TClassRef GetMetaFromHandle(RuntimeTypeHandle ATypeHandle)
         {
             Unit.InitMetaTypeMap();
-            TClassRef tclass1 = Unit.MetaTypeMap[(object)ATypeHandle] as TClassRef;
-            if (tclass1 == null)
+            TClassRef meta = Unit.MetaTypeMap[ATypeHandle] as TClassRef;
+            if (meta == null)
             {
-                Type source1 = Type.GetTypeFromHandle(ATypeHandle);
-                Type source2 = source1;
-                if (!source2.IsSubclassOf(typeof(TClassRef)))
-                    source2 = source2.GetNestedType("Meta" + source1.Name, BindingFlags.Public | BindingFlags.NonPublic);
-                if (source2 != (Type)null)
+                Type instanceType = Type.GetTypeFromHandle(ATypeHandle);
+                Type metaType = instanceType;
+                if (!metaType.IsSubclassOf(typeof(TClassRef)))
+                    metaType = metaType.GetNestedType("Meta" + instanceType.Name, BindingFlags.Public | BindingFlags.NonPublic);
+                if (metaType != null)
                 {
-                    tclass1 = source2.GetField("Instance").GetValue((object)null) as TClassRef;
+                    meta = metaType.GetField("Instance").GetValue(null) as TClassRef;
                 }
                 else
                 {
-                    Type baseType = source1.BaseType;
-                    if (baseType != (Type)null)
+                    Type baseType = instanceType.BaseType;
+                    if (baseType != null)
                     {
-                        TClassRef tclass2 = Unit.GetMetaFromHandle(baseType.TypeHandle);
-                        Type type = ((object)tclass2).GetType();
+                        TClassRef baseMeta = Unit.GetMetaFromHandle(baseType.TypeHandle);
+                        Type type = baseMeta.GetType();
                         if (type.IsSubclassOf(typeof(TClassRef)))
                         {
                             ConstructorInfo constructor = type.GetConstructor(Type.EmptyTypes);
-                            if (constructor != (ConstructorInfo)null)
+                            if (constructor != null)
                             {
-                                tclass1 = constructor.Invoke((object[])null) as TClassRef;
-                                tclass1.SetInstanceType(ATypeHandle);
+                                meta = constructor.Invoke(null) as TClassRef;
+                                meta.SetInstanceType(ATypeHandle);
                             }
                         }
                     }
-                    if (tclass1 == null)
-                        tclass1 = new TClassRef(ATypeHandle);
+                    if (meta == null)
+                        meta = new TClassRef(ATypeHandle);
                 }
-                Unit.MetaTypeMap.Add((object)ATypeHandle, (object)tclass1);
+                Unit.MetaTypeMap.Add(ATypeHandle, meta);
             }
-            return tclass1;
+            return meta;
         }
 
         public static TClassRef GetMetaFromObject(object Obj)
         {
             if (Obj == null)
-                return (TClassRef)null;
+                return null;
             return !(Obj is TClassRef) ? Unit.GetMetaFromHandle(Type.GetTypeHandle(Obj)) : Obj as TClassRef;
         }
 
@@ -351,7 +346,7 @@ namespace Borland.Delphi.System
 
         public static void Initialize()
         {
-            Unit.FinalObject = (object)new TFinalObject();
+            Unit.FinalObject = new TFinalObject();
             Unit.AnsiEncoding = Encoding.Default;
             Unit.LMainThread = Thread.CurrentThread;
         }
