@@ -27,10 +27,10 @@ namespace Borland.Vcl.StrUtils
 
         internal static int SoundexCode(int AChar)
         {
-            int num = 0;
+            int code = 0;
             if (AChar >= 65 && AChar <= 122)
-                num = (int)Unit.CSoundexTable[AChar - 65];
-            return num;
+                code = Unit.CSoundexTable[AChar - 65];
+            return code;
         }
 
         public static string Soundex([In] string AText, [DefaultParameterValue(TSoundexLength.slFour)] Borland.Vcl.StrUtils.TSoundexLength ALength)
@@ -39,27 +39,26 @@ namespace Borland.Vcl.StrUtils
             if (Borland.Delphi.System.Unit.CompareStrings(AText, "") != 0)
             {
                 str = Borland.Delphi.System.Unit.CharToString(Borland.Delphi.System.Unit.UpCase(AText[0]));
-                int num1 = Unit.SoundexCode((int)AText[0]);
-                int num2 = 2;
-                int num3 = AText != null ? AText.Length : 0;
-                int index = num2;
-                if (num3 >= index)
+                int lastCode = Unit.SoundexCode(AText[0]);
+                int stop = AText != null ? AText.Length : 0;
+                int index = 2;
+                if (stop >= index)
                 {
-                    ++num3;
+                    ++stop;
                     do
                     {
-                        int num4 = Unit.SoundexCode((int)AText[index - 1]);
-                        if (num4 > 0 && num4 != num1)
+                        int code = Unit.SoundexCode(AText[index - 1]);
+                        if (code > 0 && code != lastCode)
                         {
-                            str += Borland.Vcl.SysUtils.Unit.IntToStr(num4);
+                            str += Borland.Vcl.SysUtils.Unit.IntToStr(code);
                             if ((str != null ? str.Length : 0) == (int)ALength)
                                 break;
                         }
-                        if (num4 != -1)
-                            num1 = num4;
+                        if (code != -1)
+                            lastCode = code;
                         ++index;
                     }
-                    while (index != num3);
+                    while (index != stop);
                 }
                 if ((str != null ? str.Length : 0) < (int)ALength)
                     str = Borland.Delphi.System.Unit.Copy(str + Unit.DupeString("0", (int)ALength), 1, (int)ALength);
