@@ -964,7 +964,7 @@ namespace gear
 	#endregion
 		private void Button1_Click(object sender, EventArgs e)
 		{
-			double OW, CIRC, GR;
+			double SDR, CIRC, RPM;
 			double PDR = Unit.StrToFloat(IB_PRIMARY.Text);
 			double RS = Unit.StrToFloat(IB_RS.Text);
 			double FS = Unit.StrToFloat(IB_FS.Text);
@@ -976,30 +976,30 @@ namespace gear
 			double RIM_SIZE = Unit.StrToFloat(IB_RIM_SIZE.Text);
 			double TW = Unit.StrToFloat(IB_TW.Text);
 			double TH = Unit.StrToFloat(IB_TH.Text);
-			GR = Unit.StrToFloat(IB_E_SPEED.Text);
-			OW = RS / FS;
-			OB_PDR.Text = Unit.FloatToStr(OW);
+			RPM = Unit.StrToFloat(IB_E_SPEED.Text);
+			SDR = RS / FS;
+			OB_PDR.Text = Unit.FloatToStr(SDR);
 
-			double G1 = PDR * GR1 * OW;
-			double G2 = PDR * GR2 * OW;
-			double G3 = PDR * GR3 * OW;
-			double G4 = PDR * GR4 * OW;
-			double G5 = PDR * GR5 * OW;
+			double G1 = PDR * GR1 * SDR;
+			double G2 = PDR * GR2 * SDR;
+			double G3 = PDR * GR3 * SDR;
+			double G4 = PDR * GR4 * SDR;
+			double G5 = PDR * GR5 * SDR;
 
 			CIRC = ((RIM_SIZE * 25.4 + 2 * TW * TH / 100) * 3.14 * 60) / 1000000; //calc kmph
 
 			// SHOW ON PAGE - 
-			double NA1 = GR / G1 * CIRC;
-			double NA2 = GR / G2 * CIRC;
-			double NA3 = GR / G3 * CIRC;
-			double NA4 = GR / G4 * CIRC;
-			double NA5 = GR / G5 * CIRC;
+			double KMH1 = RPM / G1 * CIRC;
+			double KMH2 = RPM / G2 * CIRC;
+			double KMH3 = RPM / G3 * CIRC;
+			double KMH4 = RPM / G4 * CIRC;
+			double KMH5 = RPM / G5 * CIRC;
 
-			OB_1.Text = Unit.FloatToStr(NA1);
-			OB_2.Text = Unit.FloatToStr(NA2);
-			OB_3.Text = Unit.FloatToStr(NA3);
-			OB_4.Text = Unit.FloatToStr(NA4);
-			OB_5.Text = Unit.FloatToStr(NA5);
+			OB_1.Text = Unit.FloatToStr(KMH1);
+			OB_2.Text = Unit.FloatToStr(KMH2);
+			OB_3.Text = Unit.FloatToStr(KMH3);
+			OB_4.Text = Unit.FloatToStr(KMH4);
+			OB_5.Text = Unit.FloatToStr(KMH5);
 
 			return;
 		}
@@ -1011,7 +1011,7 @@ namespace gear
 
 		private void Button2_Click(object sender, EventArgs e)
 		{
-			double OW, CIRC, GR;
+			double SDR, CIRC, KMH;
 			double PDR = Unit.StrToFloat(IB_PRIMARY.Text);
 			double RS = Unit.StrToFloat(IB_RS.Text);
 			double FS = Unit.StrToFloat(IB_FS.Text);
@@ -1023,30 +1023,30 @@ namespace gear
 			double RIM_SIZE = Unit.StrToFloat(IB_RIM_SIZE.Text);
 			double TW = Unit.StrToFloat(IB_TW.Text);
 			double TH = Unit.StrToFloat(IB_TH.Text);
-			GR = Unit.StrToFloat(IB_V_SPEED.Text);
-			OW = RS / FS;
-			OB_PDR.Text = Unit.FloatToStr(OW);
+			KMH = Unit.StrToFloat(IB_V_SPEED.Text);
+			SDR = RS / FS;
+			OB_PDR.Text = Unit.FloatToStr(SDR);
 
-			double G1 = PDR * GR1 * OW;
-			double G2 = PDR * GR2 * OW;
-			double G3 = PDR * GR3 * OW;
-			double G4 = PDR * GR4 * OW;
-			double G5 = PDR * GR5 * OW;
+			double G1 = PDR * GR1 * SDR;
+			double G2 = PDR * GR2 * SDR;
+			double G3 = PDR * GR3 * SDR;
+			double G4 = PDR * GR4 * SDR;
+			double G5 = PDR * GR5 * SDR;
 
 			CIRC = ((RIM_SIZE * 25.4 + 2 * TW * TH / 100) * 3.14 * 60) / 1000000; //calc kmph
 
 			// SHOW ON PAGE - 
-			double NA1 = GR * G1 / CIRC;
-			double NA2 = GR * G2 / CIRC;
-			double NA3 = GR * G3 / CIRC;
-			double NA4 = GR * G4 / CIRC;
-			double NA5 = GR * G5 / CIRC;
+			double RPM1 = KMH * G1 / CIRC;
+			double RPM2 = KMH * G2 / CIRC;
+			double RPM3 = KMH * G3 / CIRC;
+			double RPM4 = KMH * G4 / CIRC;
+			double RPM5 = KMH * G5 / CIRC;
 
-			OB_RPM1.Text = Unit.FloatToStr(NA1);
-			OB_RPM2.Text = Unit.FloatToStr(NA2);
-			OB_RPM3.Text = Unit.FloatToStr(NA3);
-			OB_RPM4.Text = Unit.FloatToStr(NA4);
-			OB_RPM5.Text = Unit.FloatToStr(NA5);
+			OB_RPM1.Text = Unit.FloatToStr(RPM1);
+			OB_RPM2.Text = Unit.FloatToStr(RPM2);
+			OB_RPM3.Text = Unit.FloatToStr(RPM3);
+			OB_RPM4.Text = Unit.FloatToStr(RPM4);
+			OB_RPM5.Text = Unit.FloatToStr(RPM5);
 
 			return;
 		}
