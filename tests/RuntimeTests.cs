@@ -16,6 +16,7 @@ namespace gear.Tests
             Assert.True(StrUtils.SoundexSimilar("Robert", "rupert", Borland.Vcl.StrUtils.TSoundexLength.slFour));
             Assert.True(StrUtils.ResemblesProc("Robert", "Rupert"));
             Assert.False(StrUtils.ResemblesProc("Robert", "Lee"));
+            Assert.Equal("", StrUtils.DupeString("ab", -1));
         }
 
         [Fact]

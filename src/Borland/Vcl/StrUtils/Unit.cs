@@ -14,7 +14,7 @@ namespace Borland.Vcl.StrUtils
 
         public static string DupeString([In] string AText, int ACount)
         {
-            StringBuilder stringBuilder = new StringBuilder((AText != null ? AText.Length : 0) * ACount);
+            StringBuilder stringBuilder = new StringBuilder(ACount > 0 ? (AText != null ? AText.Length : 0) * ACount : 0);
             if (ACount > 0)
                 do
                 {
